@@ -23,7 +23,6 @@ public class SF_SMC_BR_V1_01
     /// </summary>
     public void __coldstart() {
         
-        // Replaces the inline zero initializer of Status with the shared constant.
         Status = __CONST_DWORD_0;
         DiagCode = __CONST_WORD_0;
         S_AxisID = __CONST_SAFEINT_0;
