@@ -5,7 +5,7 @@ public class SF_SMC_BR_V1_01
     [__FieldAttribute(FieldType.Input, 0, 0, 0, false)]
     public uint S_ControlWord;
     [__FieldAttribute(FieldType.Output, 0, 0, 0, false)]
-    public uint Status = 0;
+    public uint Status;
     [__FieldAttribute(FieldType.Output, 0, 0, 0, false)]
     public ushort DiagCode;
     [__FieldAttribute(FieldType.Constant, 0, 0, 0, false)]
